@@ -9,10 +9,6 @@ namespace IPGeneratorTool
 {
 	public partial class Form_About : System.Windows.Forms.Form
 	{
-		/// <summary>
-		/// Both link labels subscribe to LinkClicked handlers that must be defined elsewhere in
-		/// this partial class, or the form will not compile.
-		/// </summary>
 		private System.Windows.Forms.LinkLabel linkLabelSite;
 		private System.Windows.Forms.LinkLabel linkLabelMail;
 		private System.Windows.Forms.Label labelHead;
